@@ -40,5 +40,10 @@ namespace BasicReports.Tests {
 			Assert.Contains(FrameworkResources.CouldNotLoadApplication, page);
 		}
 
+		[Fact]
+		public void ResourcesHoldTheResxStrings() {
+			Assert.Equal("Basic Reports", Web.Resx.BasicReports.App_Title);
+			Assert.Equal("No Diagram Selected", Web.Resx.BasicReports.EmptyMessageHeader_NoDiagramSelected);
+		}
 	}
 }
