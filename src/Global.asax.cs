@@ -1,0 +1,11 @@
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Routing;
+
+namespace BasicReports.Web {
+	public class MvcApplication : HttpApplication {
+		protected void Application_Start() {
+			RouteTable.Routes.MapRoute("Default", "{controller}/{action}", new { controller = "BasicReports", action = "Index" });
+		}
+	}
+}

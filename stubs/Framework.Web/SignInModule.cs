@@ -1,0 +1,21 @@
+// Stands in for the sign-in service, which can't be had: signs every request in as the user
+// and privileges (comma-separated, as roles) that the appSettings SignIn.UserName and SignIn.Privileges give.
+using System;
+using System.Security.Principal;
+using System.Web;
+using System.Web.Configuration;
+
+namespace Framework.Web {
+	public class SignInModule : IHttpModule {
+		public void Init(HttpApplication application) {
+			application.AuthenticateRequest += (sender, e) => {
+				var settings = WebConfigurationManager.AppSettings;
+				application.Context.User = new GenericPrincipal(new GenericIdentity(settings["SignIn.UserName"]),
+					settings["SignIn.Privileges"].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
+			};
+		}
+
+		public void Dispose() {
+		}
+	}
+}
