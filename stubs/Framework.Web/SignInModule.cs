@@ -8,11 +8,10 @@ using System.Web.Configuration;
 namespace Framework.Web {
 	public class SignInModule : IHttpModule {
 		public void Init(HttpApplication application) {
-			application.AuthenticateRequest += (sender, e) => {
-				var settings = WebConfigurationManager.AppSettings;
-				application.Context.User = new GenericPrincipal(new GenericIdentity(settings["SignIn.UserName"]),
-					settings["SignIn.Privileges"].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
-			};
+			var settings = WebConfigurationManager.AppSettings;
+			var identity = new GenericIdentity(settings["SignIn.UserName"]);
+			var privileges = settings["SignIn.Privileges"].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+			application.AuthenticateRequest += (sender, e) => application.Context.User = new GenericPrincipal(identity, privileges);
 		}
 
 		public void Dispose() {
